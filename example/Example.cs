@@ -1,0 +1,2 @@
+#:project ../src
+Console.WriteLine($"{default(TeamName)} {default(UWRErrorType)} {default(VoiceChannelType)}");
